@@ -270,7 +270,7 @@ namespace OneKeyRestart
             // no input still runs kill, so the exit status is not checked.
             string activeStopCmd = "ps aux | grep 'activemq' | grep -v grep | awk '{print $2}' | xargs kill -9";
             string nginxStopCmd = "ps aux | grep 'nginx' | grep -v grep | awk '{print $2}' | xargs kill -9";
-            string redisStopCmd = "ps aux | grep 'activemq' | grep -v grep | awk '{print $2}' | xargs kill -9";
+            string redisStopCmd = "ps aux | grep 'redis' | grep -v grep | awk '{print $2}' | xargs kill -9";
             string rocketmqStopCmd = "ps aux | grep 'rocketmq' | grep -v grep | awk '{print $2}' | xargs kill -9";
             // The start step runs only after all four stop commands have completed, in this order.
             string startCmd = "cd /home/obravio/softs/ && sh watchdog.sh";

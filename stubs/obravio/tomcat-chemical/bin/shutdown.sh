@@ -1,0 +1,3 @@
+#!/bin/bash
+# Stand-in for Tomcat's shutdown.sh of the chemical 3.x deployment.
+echo "Tomcat stopped."
