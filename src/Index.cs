@@ -221,8 +221,7 @@ namespace OneKeyRestart
         /// <param name="e">EventArgs</param>
         private void btnDatabase_Click(object sender, EventArgs e)
         {
-            // Any exception ends the action silently because the catch is empty, and no message
-            // box is shown.
+            // Any exception ends the action and its message is shown.
             try
             {
                 using (SshCommand sshCmd = sshclientMy.CreateCommand("source ~/.bash_profile && cd /home/obravio/database && ./start.sh"))
@@ -254,8 +253,9 @@ namespace OneKeyRestart
                     sshCmd.EndExecute(asyncResult);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -349,7 +349,7 @@ namespace OneKeyRestart
 
                     sshCmd.EndExecute(asyncResult);
                     // Drops the trailing newline of wc -l output, for example "3\n" becomes "3".
-                    // Empty output makes Substring throw, which the catch swallows.
+                    // Empty output makes Substring throw, and the catch shows the error.
                     string returnStr = sshCmd.Result.Substring(0, sshCmd.Result.Length - 1);
 
                     // Success requires both exit status 0 and a non-zero process count.
@@ -363,8 +363,9 @@ namespace OneKeyRestart
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -407,8 +408,9 @@ namespace OneKeyRestart
                     sshCmd.EndExecute(asyncResult);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -455,8 +457,9 @@ namespace OneKeyRestart
                     sshCmd.EndExecute(asyncResult);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -503,8 +506,9 @@ namespace OneKeyRestart
                     sshCmd.EndExecute(asyncResult);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -551,8 +555,9 @@ namespace OneKeyRestart
                     sshCmd.EndExecute(asyncResult);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
