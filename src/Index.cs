@@ -393,9 +393,9 @@ namespace OneKeyRestart
                     string result;
                     // The action counts as a success either on exit 0 or when the script prints
                     // this line.
-                    const string emptyReuslt = "restart location-server end";
+                    const string resultCompletion = "restart location-server end";
 
-                    if (sshCmd.ExitStatus == 0 || sshCmd.Result.Contains(emptyReuslt))
+                    if (sshCmd.ExitStatus == 0 || sshCmd.Result.Contains(resultCompletion))
                     {
                         result = "开放平台重启成功！";
                     }
