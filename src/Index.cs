@@ -268,7 +268,7 @@ namespace OneKeyRestart
         {
             // Each stop command kills every process whose ps line matches the pattern. xargs with
             // no input still runs kill, so the exit status is not checked.
-            string activeStopCmd = "ps aux | grep 'activemq' | grep -v grep | awk '{print $2}' | xargs kill -9";
+            string activemqStopCmd = "ps aux | grep 'activemq' | grep -v grep | awk '{print $2}' | xargs kill -9";
             string nginxStopCmd = "ps aux | grep 'nginx' | grep -v grep | awk '{print $2}' | xargs kill -9";
             string redisStopCmd = "ps aux | grep 'redis' | grep -v grep | awk '{print $2}' | xargs kill -9";
             string rocketmqStopCmd = "ps aux | grep 'rocketmq' | grep -v grep | awk '{print $2}' | xargs kill -9";
@@ -283,7 +283,7 @@ namespace OneKeyRestart
             {
                 // The handler has no await, so despite async it runs synchronously on the UI
                 // thread, about 10 s or more per click.
-                using (SshCommand sshCmd = sshclientMy.CreateCommand(activeStopCmd))
+                using (SshCommand sshCmd = sshclientMy.CreateCommand(activemqStopCmd))
                 {
                     IAsyncResult asyncResult = sshCmd.BeginExecute();
                     ////if (asyncResult.IsCompleted)来判断是否有消息返回。若没有，并等待几个ms。
